@@ -411,6 +411,15 @@ public class Build : MonoBehaviour
     private float colorSmooth = 10.0f;                  //Время перехода цветов
 
     /// <summary>
+    /// Takes the reticle's tint at start as normalColor, the colour Update eases it back to on a
+    /// hit.
+    /// </summary>
+    private void Start()
+    {
+        normalColor = cubeSelect.GetComponent<MeshRenderer>().material.GetColor("_TintColor");
+    }
+
+    /// <summary>
     /// Runs the aim raycast once per frame and keeps the result in hit. BuildCube and DestroyCube
     /// read that stored result instead of casting again, so they act on what was aimed at in the
     /// last frame. Only colliders on a layer in layerMask and within raycastDistance can be hit.
