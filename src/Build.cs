@@ -486,7 +486,7 @@ public class Build : MonoBehaviour
 
             // The roll only chooses which clip of the set plays. The Number fields are overwritten
             // on every call, so a value entered in the Inspector has no effect on the clip chosen.
-            NumberDirt = Random.Range(1, 4);                        //Рандомно выбираем звук для получившегося блока
+            NumberDirt = Random.Range(1, 5);                        //Рандомно выбираем звук для получившегося блока
 
             // PlayOneShot needs an AudioSource on this same GameObject. One-shots overlap, so
             // quick repeated placements do not cut each other off.
@@ -510,7 +510,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(DirtCreate1);
@@ -529,7 +529,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -549,7 +549,7 @@ public class Build : MonoBehaviour
             AchBlock.isOn = true;
 
             // Sand rolls NumberDirt and plays the Dirt clip set.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(DirtCreate1);
@@ -568,7 +568,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -587,7 +587,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberWood = Random.Range(1, 4);
+            NumberWood = Random.Range(1, 5);
 
             if (NumberWood == 1)
                 GetComponent<AudioSource>().PlayOneShot(WoodCreate1);
@@ -607,7 +607,7 @@ public class Build : MonoBehaviour
             AchBlock.isOn = true;
 
             // Graviy plays the Dirt clip set.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(DirtCreate1);
@@ -626,7 +626,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -645,7 +645,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -665,7 +665,7 @@ public class Build : MonoBehaviour
             AchBlock.isOn = true;
 
             // Steclo plays the Stone clip set.
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -684,7 +684,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberWood = Random.Range(1, 4);
+            NumberWood = Random.Range(1, 5);
 
             if (NumberWood == 1)
                 GetComponent<AudioSource>().PlayOneShot(WoodCreate1);
@@ -703,7 +703,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberGrass = Random.Range(1, 4);
+            NumberGrass = Random.Range(1, 5);
 
             if (NumberGrass == 1)
                 GetComponent<AudioSource>().PlayOneShot(GrassCreate1);
@@ -722,7 +722,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -741,7 +741,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -760,7 +760,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -779,7 +779,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -798,7 +798,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -817,7 +817,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -836,7 +836,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -855,7 +855,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -874,7 +874,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -894,7 +894,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberWood = Random.Range(1, 4);
+            NumberWood = Random.Range(1, 5);
 
             if (NumberWood == 1)
                 GetComponent<AudioSource>().PlayOneShot(WoodCreate1);
@@ -913,7 +913,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -932,7 +932,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -951,7 +951,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -970,7 +970,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -989,7 +989,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1008,7 +1008,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1027,7 +1027,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1046,7 +1046,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1067,7 +1067,7 @@ public class Build : MonoBehaviour
 
             // NumberStone only holds the roll here. This branch plays the Grass clip set, and the
             // counter field never decides which set plays.
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(GrassCreate1);
@@ -1087,7 +1087,7 @@ public class Build : MonoBehaviour
             AchBlock.isOn = true;
 
             // Same as Grib1: the roll goes into NumberStone, but the Grass clip set plays.
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(GrassCreate1);
@@ -1106,7 +1106,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1125,7 +1125,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1145,7 +1145,7 @@ public class Build : MonoBehaviour
             AchBlock.isOn = true;
 
             // PesokDush plays the Dirt clip set.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(DirtCreate1);
@@ -1165,7 +1165,7 @@ public class Build : MonoBehaviour
             AchBlock.isOn = true;
 
             // NumberDirt holds the roll, but Bereza plays the Wood clip set.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(WoodCreate1);
@@ -1185,7 +1185,7 @@ public class Build : MonoBehaviour
             AchBlock.isOn = true;
 
             // The roll goes into NumberDirt, and the Wood clip set plays.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(WoodCreate1);
@@ -1205,7 +1205,7 @@ public class Build : MonoBehaviour
             AchBlock.isOn = true;
 
             // The roll goes into NumberDirt, and AlmazBlock plays the Stone clip set.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1224,7 +1224,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1244,7 +1244,7 @@ public class Build : MonoBehaviour
             AchBlock.isOn = true;
 
             // Lampa plays the Stone clip set.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1264,7 +1264,7 @@ public class Build : MonoBehaviour
             AchBlock.isOn = true;
 
             // The roll goes into NumberDirt, and Trava plays the Grass clip set.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(GrassCreate1);
@@ -1285,7 +1285,7 @@ public class Build : MonoBehaviour
             AchBlock.isOn = true;
 
             // Fire plays the Sherst clip set.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1306,7 +1306,7 @@ public class Build : MonoBehaviour
 
             // The Djungli, Sosna, TemniyDub and Acaciy branches and their Stvol branches all roll
             // into NumberDirt and play the Wood clip set.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(WoodCreate1);
@@ -1325,7 +1325,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(WoodCreate1);
@@ -1344,7 +1344,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(WoodCreate1);
@@ -1363,7 +1363,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(WoodCreate1);
@@ -1382,7 +1382,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(WoodCreate1);
@@ -1401,7 +1401,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(WoodCreate1);
@@ -1420,7 +1420,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(WoodCreate1);
@@ -1439,7 +1439,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(WoodCreate1);
@@ -1459,7 +1459,7 @@ public class Build : MonoBehaviour
             AchBlock.isOn = true;
 
             // AdskiyKamen and AdskiyKirpich roll into NumberDirt and play the Stone clip set.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1478,7 +1478,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1498,7 +1498,7 @@ public class Build : MonoBehaviour
             AchBlock.isOn = true;
 
             // Arbuz plays the Stone clip set. Tikva below does the same.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1517,7 +1517,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1537,7 +1537,7 @@ public class Build : MonoBehaviour
             AchBlock.isOn = true;
 
             // Trosnic rolls into NumberDirt and plays the Grass clip set.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(GrassCreate1);
@@ -1558,7 +1558,7 @@ public class Build : MonoBehaviour
 
             // Sherst1 through Sherst16 all roll into NumberDirt for placement. NumberSherst is
             // rolled only in DestroyCube.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1577,7 +1577,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1596,7 +1596,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1615,7 +1615,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1634,7 +1634,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1653,7 +1653,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1672,7 +1672,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1691,7 +1691,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1710,7 +1710,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1729,7 +1729,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1748,7 +1748,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1767,7 +1767,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1786,7 +1786,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1805,7 +1805,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1824,7 +1824,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1843,7 +1843,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
@@ -1863,7 +1863,7 @@ public class Build : MonoBehaviour
             AchBlock.isOn = true;
 
             // Verstak rolls into NumberDirt and plays the Wood clip set.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(WoodCreate1);
@@ -1884,7 +1884,7 @@ public class Build : MonoBehaviour
 
             // Pech, Kvarcevaya, StolbQuarts and BlockQuarts roll into NumberDirt and play the
             // Stone clip set.
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1903,7 +1903,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1922,7 +1922,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1941,7 +1941,7 @@ public class Build : MonoBehaviour
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -1972,7 +1972,7 @@ public class Build : MonoBehaviour
             // block.
             Destroy(hit.transform.gameObject);
 
-            NumberDirt = Random.Range(1, 4);
+            NumberDirt = Random.Range(1, 5);
 
             if (NumberDirt == 1)
                 GetComponent<AudioSource>().PlayOneShot(DirtCreate1);
@@ -1987,7 +1987,7 @@ public class Build : MonoBehaviour
         {
             Destroy(hit.transform.gameObject);
 
-            NumberStone = Random.Range(1, 4);
+            NumberStone = Random.Range(1, 5);
 
             if (NumberStone == 1)
                 GetComponent<AudioSource>().PlayOneShot(StoneCreate1);
@@ -2002,7 +2002,7 @@ public class Build : MonoBehaviour
         {
             Destroy(hit.transform.gameObject);
 
-            NumberWood = Random.Range(1, 4);
+            NumberWood = Random.Range(1, 5);
 
             if (NumberWood == 1)
                 GetComponent<AudioSource>().PlayOneShot(WoodCreate1);
@@ -2017,7 +2017,7 @@ public class Build : MonoBehaviour
         {
             Destroy(hit.transform.gameObject);
 
-            NumberGrass = Random.Range(1, 4);
+            NumberGrass = Random.Range(1, 5);
 
             if (NumberGrass == 1)
                 GetComponent<AudioSource>().PlayOneShot(GrassCreate1);
@@ -2033,7 +2033,7 @@ public class Build : MonoBehaviour
             Destroy(hit.transform.gameObject);
 
             // The only place NumberSherst receives a roll.
-            NumberSherst = Random.Range(1, 4);
+            NumberSherst = Random.Range(1, 5);
 
             if (NumberSherst == 1)
                 GetComponent<AudioSource>().PlayOneShot(SherstCreate1);
