@@ -185,25 +185,25 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>
+    /// A heading above a field in the editor; there is no editor here.
+    /// </summary>
     [AttributeUsage(AttributeTargets.Field)]
     public class HeaderAttribute : Attribute
     {
-        public readonly string header;
-
         public HeaderAttribute(string header)
         {
-            this.header = header;
         }
     }
 
+    /// <summary>
+    /// A gap above a field in the editor; there is no editor here.
+    /// </summary>
     [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
     public class SpaceAttribute : Attribute
     {
-        public readonly float height;
-
         public SpaceAttribute(float height)
         {
-            this.height = height;
         }
     }
 }
