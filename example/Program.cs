@@ -40,10 +40,7 @@ while ((line = Console.ReadLine()) != null)
                 Console.WriteLine($"camera at {build.transform.position} looking along {build.transform.forward}");
                 break;
             case "frame":
-                int frames = words.Length > 1 ? int.Parse(words[1]) : 1;
-                Time.deltaTime = 1 / 60f;
-                for (int i = 0; i < frames; i++)
-                    build.gameObject.SendMessage("Update");
+                Scene1.Frames(words.Length > 1 ? int.Parse(words[1]) : 1);
                 Console.WriteLine($"reticle at {build.cubeSelect.transform.position}, tint {Tint(build)}");
                 break;
             case "build":

@@ -48,6 +48,16 @@ public static class Scene1
     }
 
     /// <summary>
+    /// Runs count frames of 1/60 s, calling Update of the loaded scene's Build in each.
+    /// </summary>
+    public static void Frames(int count)
+    {
+        Time.deltaTime = 1 / 60f;
+        for (int i = 0; i < count; i++)
+            build.gameObject.SendMessage("Update");
+    }
+
+    /// <summary>
     /// Creates the scene's objects, then calls Start once, as the engine does before the first
     /// frame.
     /// </summary>

@@ -30,13 +30,6 @@ public class BuildTests : IDisposable
 
     void OnPlayed(AudioClip clip) => clips.Add(clip.name);
 
-    static void Frames(Build build, int count)
-    {
-        Time.deltaTime = 1 / 60f;
-        for (int i = 0; i < count; i++)
-            build.gameObject.SendMessage("Update");
-    }
-
     Vector3 Reticle => build.cubeSelect.transform.position;
 
     float TintAlpha => build.cubeSelect.GetComponent<MeshRenderer>().material.GetColor("_TintColor").a;
@@ -47,17 +40,17 @@ public class BuildTests : IDisposable
     public void Aim_moves_the_reticle_on_a_hit_and_fades_it_out_on_a_miss_without_moving_it()
     {
         build.cubeSelect.transform.position = new Vector3(9, 9, 9);
-        Frames(build, 30);
+        Scene1.Frames(30);
         Assert.Equal("(0.00, 0.00, 0.00)", Reticle.ToString());
         Assert.Equal(0.5f, TintAlpha, 3);
 
         build.transform.rotation = Quaternion.LookRotation(Vector3.up);
-        Frames(build, 30);
+        Scene1.Frames(30);
         Assert.Equal("(0.00, 0.00, 0.00)", Reticle.ToString());
         Assert.True(TintAlpha < 0.01f);
 
         build.transform.rotation = Quaternion.LookRotation(Vector3.forward);
-        Frames(build, 30);
+        Scene1.Frames(30);
         Assert.True(TintAlpha > 0.49f);
     }
 
@@ -65,7 +58,7 @@ public class BuildTests : IDisposable
     public void BuildCube_places_the_toggled_cube_on_the_aimed_face_under_ARZone()
     {
         build.StoneT.isOn = true;
-        Frames(build, 1);
+        Scene1.Frames(1);
         build.BuildCube();
 
         Transform cube = build.ARZone.GetChild(0);
@@ -79,7 +72,7 @@ public class BuildTests : IDisposable
     [Fact]
     public void BuildCube_takes_the_first_toggle_on_and_places_nothing_with_none_on()
     {
-        Frames(build, 1);
+        Scene1.Frames(1);
         build.BuildCube();
         Assert.Equal(0, build.ARZone.childCount);
         Assert.Empty(clips);
@@ -96,7 +89,7 @@ public class BuildTests : IDisposable
     public void Every_clip_of_a_set_can_play()
     {
         build.WoodT.isOn = true;
-        Frames(build, 1);
+        Scene1.Frames(1);
         for (int i = 0; i < 200; i++)
             build.BuildCube();
         Assert.Equal(Set("Wood"), clips.Distinct().OrderBy(name => name));
@@ -106,13 +99,13 @@ public class BuildTests : IDisposable
     public void DestroyCube_removes_the_aimed_tagged_cube()
     {
         build.ListT.isOn = true;
-        Frames(build, 1);
+        Scene1.Frames(1);
         build.BuildCube();
-        Frames(build, 1);
+        Scene1.Frames(1);
         Assert.Equal("(0.00, 0.00, -1.00)", Reticle.ToString());
 
         build.DestroyCube();
-        Frames(build, 1);
+        Scene1.Frames(1);
         Assert.Equal(0, build.ARZone.childCount);
         Assert.Equal("(0.00, 0.00, 0.00)", Reticle.ToString());
         Assert.All(clips, clip => Assert.Contains(clip, Set("Grass")));
@@ -122,10 +115,10 @@ public class BuildTests : IDisposable
     [Fact]
     public void DestroyCube_leaves_an_untagged_block()
     {
-        Frames(build, 1);
+        Scene1.Frames(1);
         build.DestroyCube();
         build.cubeSelect.transform.position = new Vector3(9, 9, 9);
-        Frames(build, 1);
+        Scene1.Frames(1);
         Assert.Equal("(0.00, 0.00, 0.00)", Reticle.ToString());
         Assert.Empty(clips);
     }
@@ -134,12 +127,12 @@ public class BuildTests : IDisposable
     public void Restart_loads_scene_1_afresh()
     {
         build.SandT.isOn = true;
-        Frames(build, 1);
+        Scene1.Frames(1);
         build.BuildCube();
 
         build.Restart();
         Build fresh = Scene1.build;
-        Frames(fresh, 1);
+        Scene1.Frames(1);
         Assert.NotSame(build, fresh);
         Assert.Equal(0, fresh.ARZone.childCount);
         Assert.False(fresh.SandT.isOn);
