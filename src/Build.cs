@@ -458,13 +458,15 @@ public class Build : MonoBehaviour
 
     /// <summary>
     /// Adds one cube of the selected type next to the block the reticle is on. It reads hit as the
-    /// raycast in Update last wrote it, so the reticle must be resting on a block when this runs.
+    /// raycast in Update last wrote it, and does nothing when that raycast hit no block.
     /// The else-if chain is tested in field order and the first toggle that is on wins. With no
     /// toggle on, nothing is placed and no sound plays. A new block type needs its own prefab
     /// field, its own toggle field and its own branch here.
     /// </summary>
     public void BuildCube()
     {
+        if (hit.transform == null)
+            return;
         // The new cube's position starts from the aimed block's centre, not from the exact hit
         // point, and adds the face normal times cubeOffset. Example: aimed block at (2, 0, 3), ray
         // enters its top face, normal (0, 1, 0), cubeOffset 1, so the new cube goes to (2, 1, 3).
@@ -1960,10 +1962,13 @@ public class Build : MonoBehaviour
     /// Only the tags Dirt, Stone, Wood, Grass and Sherst are handled. A block with any other tag
     /// stays in place and makes no sound. A placed cube keeps its prefab's tag, so a prefab needs
     /// one of these tags for its cubes to be removable. The tag alone picks the removal sound,
-    /// independent of the set BuildCube played when the cube was placed.
+    /// independent of the set BuildCube played when the cube was placed. With no block aimed at,
+    /// nothing happens.
     /// </summary>
     public void DestroyCube()
     {
+        if (hit.transform == null)
+            return;
         // Tag strings must match the Tag Manager entries exactly, including case.
         if (hit.transform.tag == "Dirt")
         {

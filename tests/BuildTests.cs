@@ -67,6 +67,13 @@ public class BuildTests : IDisposable
         Assert.Equal("(0.00, 0.00, -1.00)", cube.position.ToString());
         Assert.True(build.AchBlock.isOn);
         Assert.Contains(Assert.Single(clips), Set("Stone"));
+
+        // Aimed at empty space: nothing more is placed.
+        build.transform.rotation = Quaternion.LookRotation(Vector3.up);
+        Scene1.Frames(1);
+        build.BuildCube();
+        Assert.Equal(1, build.ARZone.childCount);
+        Assert.Single(clips);
     }
 
     [Fact]
@@ -109,6 +116,12 @@ public class BuildTests : IDisposable
         Assert.Equal(0, build.ARZone.childCount);
         Assert.Equal("(0.00, 0.00, 0.00)", Reticle.ToString());
         Assert.All(clips, clip => Assert.Contains(clip, Set("Grass")));
+        Assert.Equal(2, clips.Count);
+
+        // Aimed at empty space: nothing is removed.
+        build.transform.rotation = Quaternion.LookRotation(Vector3.up);
+        Scene1.Frames(1);
+        build.DestroyCube();
         Assert.Equal(2, clips.Count);
     }
 
