@@ -477,7 +477,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(GrassDirt, hit.transform.position + hit.normal * cubeOffset,            //Создание блока в определенной позиции (hit и нормаль к объекту в который был произведен raycast)
-                                                    GrassDirt.transform.rotation) as GameObject;                                            //Объект, который будет создан
+                                                    GrassDirt.transform.rotation);                                                          //Объект, который будет создан
                                                                                                                                             //Положение объекта, который будет создан(technic) - (кубик)(hit) + (нормаль точки столкновения)*1(cubeOffset)
                                                                                                                                             //Поворот создаваемого объекта будет относиться к повороту на сцене - гранер (Instantiate передается объект в его реализации)
 
@@ -505,7 +505,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Dirt, hit.transform.position + hit.normal * cubeOffset,
-                                                    Dirt.transform.rotation) as GameObject;
+                                                    Dirt.transform.rotation);
 
             // Assigning parent keeps the world position computed just above, so the cube stays
             // where it was placed. From then on it moves with ARZone.
@@ -527,7 +527,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Stone, hit.transform.position + hit.normal * cubeOffset,
-                                                    Stone.transform.rotation) as GameObject;
+                                                    Stone.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -546,7 +546,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sand, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sand.transform.rotation) as GameObject;
+                                                    Sand.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -566,7 +566,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Bul, hit.transform.position + hit.normal * cubeOffset,
-                                                    Bul.transform.rotation) as GameObject;
+                                                    Bul.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -585,7 +585,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Doski1, hit.transform.position + hit.normal * cubeOffset,
-                                                    Doski1.transform.rotation) as GameObject;
+                                                    Doski1.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -604,7 +604,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Graviy, hit.transform.position + hit.normal * cubeOffset,
-                                                    Graviy.transform.rotation) as GameObject;
+                                                    Graviy.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -624,7 +624,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(StoneK, hit.transform.position + hit.normal * cubeOffset,
-                                                    StoneK.transform.rotation) as GameObject;
+                                                    StoneK.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -643,7 +643,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Kirpich, hit.transform.position + hit.normal * cubeOffset,
-                                                    Kirpich.transform.rotation) as GameObject;
+                                                    Kirpich.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -662,7 +662,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Steclo, hit.transform.position + hit.normal * cubeOffset,
-                                                    Steclo.transform.rotation) as GameObject;
+                                                    Steclo.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -682,7 +682,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Wood, hit.transform.position + hit.normal * cubeOffset,
-                                                    Wood.transform.rotation) as GameObject;
+                                                    Wood.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -701,7 +701,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(List, hit.transform.position + hit.normal * cubeOffset,
-                                                    List.transform.rotation) as GameObject;
+                                                    List.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -720,7 +720,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(OldStone, hit.transform.position + hit.normal * cubeOffset,
-                                                    OldStone.transform.rotation) as GameObject;
+                                                    OldStone.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -739,7 +739,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Ugol, hit.transform.position + hit.normal * cubeOffset,
-                                                    Ugol.transform.rotation) as GameObject;
+                                                    Ugol.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -758,7 +758,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Iron, hit.transform.position + hit.normal * cubeOffset,
-                                                    Iron.transform.rotation) as GameObject;
+                                                    Iron.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -777,7 +777,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Gold, hit.transform.position + hit.normal * cubeOffset,
-                                                    Gold.transform.rotation) as GameObject;
+                                                    Gold.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -796,7 +796,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Lazurit, hit.transform.position + hit.normal * cubeOffset,
-                                                    Lazurit.transform.rotation) as GameObject;
+                                                    Lazurit.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -815,7 +815,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Opsidian, hit.transform.position + hit.normal * cubeOffset,
-                                                    Opsidian.transform.rotation) as GameObject;
+                                                    Opsidian.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -834,7 +834,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(IronBlock, hit.transform.position + hit.normal * cubeOffset,
-                                                    IronBlock.transform.rotation) as GameObject;
+                                                    IronBlock.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -853,7 +853,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(GoldBlock, hit.transform.position + hit.normal * cubeOffset,
-                                                    GoldBlock.transform.rotation) as GameObject;
+                                                    GoldBlock.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -872,7 +872,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(LazuritBlock, hit.transform.position + hit.normal * cubeOffset,
-                                                    LazuritBlock.transform.rotation) as GameObject;
+                                                    LazuritBlock.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -892,7 +892,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(BookBlock, hit.transform.position + hit.normal * cubeOffset,
-                                                    BookBlock.transform.rotation) as GameObject;
+                                                    BookBlock.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -911,7 +911,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(SandBlock1, hit.transform.position + hit.normal * cubeOffset,
-                                                    SandBlock1.transform.rotation) as GameObject;
+                                                    SandBlock1.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -930,7 +930,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(SandBlock2, hit.transform.position + hit.normal * cubeOffset,
-                                                    SandBlock2.transform.rotation) as GameObject;
+                                                    SandBlock2.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -949,7 +949,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(SandBlock3, hit.transform.position + hit.normal * cubeOffset,
-                                                    SandBlock3.transform.rotation) as GameObject;
+                                                    SandBlock3.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -968,7 +968,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Diamong, hit.transform.position + hit.normal * cubeOffset,
-                                                    Diamong.transform.rotation) as GameObject;
+                                                    Diamong.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -987,7 +987,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Izumrud, hit.transform.position + hit.normal * cubeOffset,
-                                                    Izumrud.transform.rotation) as GameObject;
+                                                    Izumrud.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1006,7 +1006,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(RedStone, hit.transform.position + hit.normal * cubeOffset,
-                                                    RedStone.transform.rotation) as GameObject;
+                                                    RedStone.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1025,7 +1025,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(StoneKry, hit.transform.position + hit.normal * cubeOffset,
-                                                    StoneKry.transform.rotation) as GameObject;
+                                                    StoneKry.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1044,7 +1044,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(BrickKry, hit.transform.position + hit.normal * cubeOffset,
-                                                    BrickKry.transform.rotation) as GameObject;
+                                                    BrickKry.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1063,7 +1063,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Grib1, hit.transform.position + hit.normal * cubeOffset,
-                                                    Grib1.transform.rotation) as GameObject;
+                                                    Grib1.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1084,7 +1084,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Grib2, hit.transform.position + hit.normal * cubeOffset,
-                                                    Grib2.transform.rotation) as GameObject;
+                                                    Grib2.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1104,7 +1104,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(KPorod, hit.transform.position + hit.normal * cubeOffset,
-                                                    KPorod.transform.rotation) as GameObject;
+                                                    KPorod.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1123,7 +1123,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(LightStone, hit.transform.position + hit.normal * cubeOffset,
-                                                    LightStone.transform.rotation) as GameObject;
+                                                    LightStone.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1142,7 +1142,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(PesokDush, hit.transform.position + hit.normal * cubeOffset,
-                                                    PesokDush.transform.rotation) as GameObject;
+                                                    PesokDush.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1162,7 +1162,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Bereza, hit.transform.position + hit.normal * cubeOffset,
-                                                    Bereza.transform.rotation) as GameObject;
+                                                    Bereza.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1182,7 +1182,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(DosBereza, hit.transform.position + hit.normal * cubeOffset,
-                                                    DosBereza.transform.rotation) as GameObject;
+                                                    DosBereza.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1202,7 +1202,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(AlmazBlock, hit.transform.position + hit.normal * cubeOffset,
-                                                    AlmazBlock.transform.rotation) as GameObject;
+                                                    AlmazBlock.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1222,7 +1222,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(IzumrudBlock, hit.transform.position + hit.normal * cubeOffset,
-                                                    IzumrudBlock.transform.rotation) as GameObject;
+                                                    IzumrudBlock.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1241,7 +1241,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Lampa, hit.transform.position + hit.normal * cubeOffset,
-                                                    Lampa.transform.rotation) as GameObject;
+                                                    Lampa.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1261,7 +1261,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Trava, hit.transform.position + hit.normal * cubeOffset,
-                                                    Trava.transform.rotation) as GameObject;
+                                                    Trava.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1282,7 +1282,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Fire, hit.transform.position + hit.normal * cubeOffset,
-                                                    Fire.transform.rotation) as GameObject;
+                                                    Fire.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1302,7 +1302,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Djungli, hit.transform.position + hit.normal * cubeOffset,
-                                                    Djungli.transform.rotation) as GameObject;
+                                                    Djungli.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1323,7 +1323,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sosna, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sosna.transform.rotation) as GameObject;
+                                                    Sosna.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1342,7 +1342,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(TemniyDub, hit.transform.position + hit.normal * cubeOffset,
-                                                    TemniyDub.transform.rotation) as GameObject;
+                                                    TemniyDub.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1361,7 +1361,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Acaciy, hit.transform.position + hit.normal * cubeOffset,
-                                                    Acaciy.transform.rotation) as GameObject;
+                                                    Acaciy.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1380,7 +1380,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(DjungliStvol, hit.transform.position + hit.normal * cubeOffset,
-                                                    DjungliStvol.transform.rotation) as GameObject;
+                                                    DjungliStvol.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1399,7 +1399,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(SosnaStvol, hit.transform.position + hit.normal * cubeOffset,
-                                                    SosnaStvol.transform.rotation) as GameObject;
+                                                    SosnaStvol.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1418,7 +1418,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(TemniyDubStvol, hit.transform.position + hit.normal * cubeOffset,
-                                                    TemniyDubStvol.transform.rotation) as GameObject;
+                                                    TemniyDubStvol.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1437,7 +1437,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(AcaciyStvol, hit.transform.position + hit.normal * cubeOffset,
-                                                    AcaciyStvol.transform.rotation) as GameObject;
+                                                    AcaciyStvol.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1456,7 +1456,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(AdskiyKamen, hit.transform.position + hit.normal * cubeOffset,
-                                                    AdskiyKamen.transform.rotation) as GameObject;
+                                                    AdskiyKamen.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1476,7 +1476,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(AdskiyKirpich, hit.transform.position + hit.normal * cubeOffset,
-                                                    AdskiyKirpich.transform.rotation) as GameObject;
+                                                    AdskiyKirpich.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1495,7 +1495,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Arbuz, hit.transform.position + hit.normal * cubeOffset,
-                                                    Arbuz.transform.rotation) as GameObject;
+                                                    Arbuz.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1515,7 +1515,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Tikva, hit.transform.position + hit.normal * cubeOffset,
-                                                    Tikva.transform.rotation) as GameObject;
+                                                    Tikva.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1534,7 +1534,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Trosnic, hit.transform.position + hit.normal * cubeOffset,
-                                                    Trosnic.transform.rotation) as GameObject;
+                                                    Trosnic.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1554,7 +1554,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst1, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst1.transform.rotation) as GameObject;
+                                                    Sherst1.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1575,7 +1575,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst2, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst2.transform.rotation) as GameObject;
+                                                    Sherst2.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1594,7 +1594,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst3, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst3.transform.rotation) as GameObject;
+                                                    Sherst3.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1613,7 +1613,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst4, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst4.transform.rotation) as GameObject;
+                                                    Sherst4.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1632,7 +1632,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst5, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst5.transform.rotation) as GameObject;
+                                                    Sherst5.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1651,7 +1651,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst6, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst6.transform.rotation) as GameObject;
+                                                    Sherst6.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1670,7 +1670,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst7, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst7.transform.rotation) as GameObject;
+                                                    Sherst7.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1689,7 +1689,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst8, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst8.transform.rotation) as GameObject;
+                                                    Sherst8.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1708,7 +1708,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst9, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst9.transform.rotation) as GameObject;
+                                                    Sherst9.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1727,7 +1727,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst10, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst10.transform.rotation) as GameObject;
+                                                    Sherst10.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1746,7 +1746,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst11, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst11.transform.rotation) as GameObject;
+                                                    Sherst11.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1765,7 +1765,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst12, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst12.transform.rotation) as GameObject;
+                                                    Sherst12.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1784,7 +1784,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst13, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst13.transform.rotation) as GameObject;
+                                                    Sherst13.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1803,7 +1803,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst14, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst14.transform.rotation) as GameObject;
+                                                    Sherst14.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1822,7 +1822,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst15, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst15.transform.rotation) as GameObject;
+                                                    Sherst15.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1841,7 +1841,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Sherst16, hit.transform.position + hit.normal * cubeOffset,
-                                                    Sherst16.transform.rotation) as GameObject;
+                                                    Sherst16.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1860,7 +1860,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Verstak, hit.transform.position + hit.normal * cubeOffset,
-                                                    Verstak.transform.rotation) as GameObject;
+                                                    Verstak.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1880,7 +1880,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Pech, hit.transform.position + hit.normal * cubeOffset,
-                                                    Pech.transform.rotation) as GameObject;
+                                                    Pech.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1901,7 +1901,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(Kvarcevaya, hit.transform.position + hit.normal * cubeOffset,
-                                                    Kvarcevaya.transform.rotation) as GameObject;
+                                                    Kvarcevaya.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1920,7 +1920,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(StolbQuarts, hit.transform.position + hit.normal * cubeOffset,
-                                                    StolbQuarts.transform.rotation) as GameObject;
+                                                    StolbQuarts.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 
@@ -1939,7 +1939,7 @@ public class Build : MonoBehaviour
         {
             // Правило
             GameObject cube = Instantiate(BlockQuarts, hit.transform.position + hit.normal * cubeOffset,
-                                                    BlockQuarts.transform.rotation) as GameObject;
+                                                    BlockQuarts.transform.rotation);
             cube.transform.parent = ARZone;
             AchBlock.isOn = true;
 

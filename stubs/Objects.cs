@@ -18,9 +18,9 @@ namespace UnityEngine
         /// Clones a GameObject with its tag, layer and components, puts the clone at the given
         /// position and rotation and adds it to the scene.
         /// </summary>
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
-            GameObject source = (GameObject)original;
+            GameObject source = original as GameObject;
             GameObject clone = new GameObject(source.name + "(Clone)") { tag = source.tag, layer = source.layer };
             clone.transform.position = position;
             clone.transform.rotation = rotation;
@@ -32,7 +32,7 @@ namespace UnityEngine
                 copy.gameObject = clone;
                 clone.components.Add(copy);
             }
-            return clone;
+            return clone as T;
         }
 
         /// <summary>
