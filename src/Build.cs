@@ -66,7 +66,7 @@ public class Build : MonoBehaviour
     public Toggle BulT;                                 //Тогл блока булыжника
     //Блок досок
     [Space(5)]
-    public GameObject Doski1;                           //Создаваемый объект - полоски
+    public GameObject Doski1;                           //Создаваемый объект - доски
     public Toggle Doski1T;                              //Тогл блока из досок
     //Блок гравия
     [Space(5)]
@@ -170,7 +170,7 @@ public class Build : MonoBehaviour
     public Toggle Grib1T;                               //Тогл блока блок Листвы ФИОЛЕТ
     //Блок Листвы ОРАНЖЕВЫЙ
     [Space(5)]
-    public GameObject Grib2;                            //Создаваемый объект - блок Листвы Фиолетовый
+    public GameObject Grib2;                            //Создаваемый объект - блок Листвы Оранжевый
     public Toggle Grib2T;                               //Тогл блока блок Листвы ОРАНЖЕВЫЙ
     //Блок Камня Высоких Гор
     [Space(5)]
@@ -426,8 +426,8 @@ public class Build : MonoBehaviour
     /// </summary>
     private void Update()                              //Функция, исполняющаяся каждый кадр
     {
-        //raycast берет позицию and ориентацию источника
-        //raycast возвращают "true" or "false" в зависимости от столкновения луча raycast и коллайдером (проверяем)
+        //raycast берет позицию и ориентацию источника
+        //raycast возвращают "true" или "false" в зависимости от столкновения луча raycast и коллайдером (проверяем)
         //true: hit = данным из raycast 
         //raycastDistance - луч raycast
         if (Physics.Raycast(transform.position, transform.forward, out hit, raycastDistance, layerMask))
@@ -442,7 +442,7 @@ public class Build : MonoBehaviour
             // same real time at either frame rate. A frame longer than 0.1 s gives a fraction of 1
             // or more, and Lerp clamps it, jumping straight to the target.
             cubeSelect.GetComponent<MeshRenderer>().material.SetColor("_TintColor",                     //При выделении блока прицел меняет цвет
-                Color.Lerp(cubeSelect.GetComponent<MeshRenderer>().material.GetColor("_TintColor"),     //Lerp - latency ремаппинг к другому цвету с latency = Time.deltaTime * colorSmooth 
+                Color.Lerp(cubeSelect.GetComponent<MeshRenderer>().material.GetColor("_TintColor"),     //Lerp - плавный переход к другому цвету с шагом = Time.deltaTime * colorSmooth 
                 normalColor, Time.deltaTime * colorSmooth));
         }
         else
@@ -478,10 +478,10 @@ public class Build : MonoBehaviour
             // Правило
             GameObject cube = Instantiate(GrassDirt, hit.transform.position + hit.normal * cubeOffset,            //Создание блока в определенной позиции (hit и нормаль к объекту в который был произведен raycast)
                                                     GrassDirt.transform.rotation);                                                          //Объект, который будет создан
-                                                                                                                                            //Положение объекта, который будет создан(technic) - (кубик)(hit) + (нормаль точки столкновения)*1(cubeOffset)
-                                                                                                                                            //Поворот создаваемого объекта будет относиться к повороту на сцене - гранер (Instantiate передается объект в его реализации)
+                                                                                                                                            //Положение объекта, который будет создан - (кубик)(hit) + (нормаль точки столкновения)*1(cubeOffset)
+                                                                                                                                            //Поворот создаваемого объекта будет относиться к повороту на сцене (Instantiate передается объект в его реализации)
 
-            cube.transform.parent = ARZone;                         //Созданный кубик является дочерним относительно AR_Zone
+            cube.transform.parent = ARZone;                         //Созданный кубик является дочерним относительно ARZone
             // This is set on every placement. Once it is on, later assignments of true leave it
             // unchanged, so listeners on AchBlock react only when it first turns on.
             AchBlock.isOn = true;
